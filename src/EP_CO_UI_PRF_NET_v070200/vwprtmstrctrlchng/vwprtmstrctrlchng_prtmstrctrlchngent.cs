@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.VWType;
-using Ramco.VW.RT.Exception;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace vwprtmstrctrlchng_
