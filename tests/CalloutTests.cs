@@ -10,7 +10,7 @@ using Xunit;
 
 namespace tests
 {
-	// Each job of the callout, held as the runtime holds it: as IILBO, IContext and IIlboCallOut.
+	// Each stage of a screen's life, through the callout held as the runtime holds it: as IILBO, IContext and IIlboCallOut.
 	public class CalloutTests : IDisposable
 	{
 		readonly IILBO ilbo;
